@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.IO;
+using System.Globalization;
 
 namespace MeinePOI
 {
@@ -509,6 +510,69 @@ namespace MeinePOI
             return ok;
         }
 
+        /// <summary>
+        /// Reads the records of an .ov2 file, the reverse of POIBytesErstellen. Each type 2 record
+        /// becomes a list row after the rows already there; any other record, such as the header,
+        /// is skipped by its length. A length that does not move on or runs past the end throws,
+        /// so MeinePOILaden reports the file as not loaded.
+        /// </summary>
+        private bool POILesen(byte[] Bytes)
+        {
+            int pos = 0;                                    // Anfang des Datensatzes
+            while (pos < Bytes.Length)
+            {
+                // Datensatzlänge [1..4]; ein POI braucht mindestens 1+4+4+4+1 Bytes
+                int lp = (pos + 5 <= Bytes.Length) ? BitConverter.ToInt32(Bytes, pos + 1) : 0;
+                if (lp < ((Bytes[pos] == 0x02) ? 14 : 5) || lp > Bytes.Length - pos)
+                {
+                    throw new InvalidDataException("Fehlerhafter Datensatz bei Byte " + pos);
+                }
+                if (Bytes[pos] == 0x02)                     // POI Typ
+                {
+                    // Beschreibung und Zusätze [13..] bis zum Null-Byte, ein Zeichen je Byte
+                    string strzeile = "";
+                    for (int d = pos + 13; d < pos + lp && Bytes[d] != 0; d++)
+                    {
+                        strzeile = strzeile + (char)Bytes[d];
+                    }
+                    string[] Teile = TeileBeschreibung(strzeile);
+                    ListViewItem lvi = new ListViewItem(Teile[0]);
+                    lvi.SubItems.Add(Teile[1]);
+                    lvi.SubItems.Add(Teile[2]);
+                    // Breitengrad [9..12], Längengrad [5..8]
+                    lvi.SubItems.Add(string.Format("{0,9:F6}", BitConverter.ToInt32(Bytes, pos + 9) / 100000.0));
+                    lvi.SubItems.Add(string.Format("{0,9:F6}", BitConverter.ToInt32(Bytes, pos + 5) / 100000.0));
+                    lViewPOI.Items.Add(lvi);
+                }
+                pos = pos + lp;
+            }
+            HauptFormText();
+            return true;
+        }
+
+        /// <summary>
+        /// Splits text laid out as "Beschreibung,Ort>Telefon" into description, place and phone.
+        /// The place follows the first ',' and the phone the '>'; a missing part is "".
+        /// </summary>
+        private string[] TeileBeschreibung(string strS)
+        {
+            string strTelefon = "";
+            string strOrt = "";
+            int i = strS.IndexOf('>');
+            if (i >= 0)
+            {
+                strTelefon = strS.Substring(i + 1);
+                strS = strS.Substring(0, i);
+            }
+            i = strS.IndexOf(',');
+            if (i >= 0)
+            {
+                strOrt = strS.Substring(i + 1);
+                strS = strS.Substring(0, i);
+            }
+            return new string[] { strS, strOrt, strTelefon };
+        }
+
         #endregion -- MainForm - MPOI laden
 
         #region MainForm - MPOI speichern
@@ -877,6 +941,44 @@ namespace MeinePOI
                                 MessageBoxIcon.Stop);
             }
             return ok;
+        }
+
+        /// <summary>
+        /// Takes the "Breite,Länge" pair after the first "ll=" of the link, written with a dot
+        /// whatever the culture. A line before the link, laid out as "Beschreibung,Ort>Telefon",
+        /// also sets the three texts; a bare link changes only the coordinates. Without a pair
+        /// that parses, POI stays unchanged and the result is false.
+        /// </summary>
+        private bool UebernehmeGoogleMapsDaten(string strDaten)
+        {
+            int i = strDaten.IndexOf("ll=");
+            if (i < 0) return false;
+            string strPaar = strDaten.Substring(i + 3);
+            int k = strPaar.IndexOfAny(new char[] { '&', '>', ' ', '\r', '\n' });
+            if (k >= 0) strPaar = strPaar.Substring(0, k);
+            string[] Paar = strPaar.Split(',');
+            double dBreite;
+            double dLaenge;
+            CultureInfo ci = CultureInfo.InvariantCulture;
+            if ((Paar.Length != 2) ||
+                !double.TryParse(Paar[0], NumberStyles.Float, ci, out dBreite) ||
+                !double.TryParse(Paar[1], NumberStyles.Float, ci, out dLaenge))
+            {
+                return false;
+            }
+            POI.Breite = dBreite;
+            POI.Laenge = dLaenge;
+            // Beschreibungszeile vor dem Link
+            int z = strDaten.IndexOf('\n');
+            if ((z >= 0) && (z < i))
+            {
+                string[] Teile = TeileBeschreibung(strDaten.Substring(0, z).Trim());
+                POI.Beschreibung = Teile[0];
+                POI.Ort = Teile[1];
+                POI.Telefon = Teile[2];
+                ZeigeBeschreibung();
+            }
+            return true;
         }
 
         #endregion -- MainForm - Aktionen - Googlemaps-Daten aus Zwischenablage
