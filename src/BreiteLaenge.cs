@@ -66,30 +66,30 @@ namespace MeinePOI
 
         /// <summary>
         /// Values beyond ±359.999999 are reset to 0 first, and only then wrapped. This order keeps
-        /// one shift of 360 enough to land breite between -180 and 180. For example, 200 becomes
-        /// -160. laenge is clamped to ±90, not wrapped.
+        /// one shift of 360 enough to land laenge between -180 and 180. For example, 200 becomes
+        /// -160. breite is clamped to ±90, not wrapped.
         /// </summary>
         private void KorrigiereBLWert()
         {
-            if (this.breite.Wert > 359.999999 || this.breite.Wert < -359.999999)
+            if (this.laenge.Wert > 359.999999 || this.laenge.Wert < -359.999999)
             {
-                this.breite.Wert = 0.0;
+                this.laenge.Wert = 0.0;
             }
-            if (this.breite.Wert > 180.0)
+            if (this.laenge.Wert > 180.0)
             {
-                this.breite.Wert -= 360.0;
+                this.laenge.Wert -= 360.0;
             }
-            if (this.breite.Wert < -179.999999)
+            if (this.laenge.Wert < -179.999999)
             {
-                this.breite.Wert += 360.0;
+                this.laenge.Wert += 360.0;
             }
-            if (this.laenge.Wert > 90.0)
+            if (this.breite.Wert > 90.0)
             {
-                this.laenge.Wert = 90.0;
+                this.breite.Wert = 90.0;
             }
-            if (this.laenge.Wert < -90.0)
+            if (this.breite.Wert < -90.0)
             {
-                this.laenge.Wert = -90.0;
+                this.breite.Wert = -90.0;
             }
         }
 
@@ -172,23 +172,14 @@ namespace MeinePOI
             set
             {
                 this.breite.Grad = value;
-                // Follows the same reset-then-wrap order as KorrigiereBLWert, but on whole
-                // degrees.
-                if (this.breite.Grad > 359)
+                // BreiteGrad is clamped to ±90, the same as the decimal breite.
+                if (this.breite.Grad > 90)
                 {
-                    this.breite.Grad = 0;
+                    this.breite.Grad = 90;
                 }
-                if (this.breite.Grad < -359)
+                if (this.breite.Grad < -90)
                 {
-                    this.breite.Grad = 0;
-                }
-                if (this.breite.Grad > 180)
-                {
-                    this.breite.Grad -= 360;
-                }
-                if (this.breite.Grad < -180)
-                {
-                    this.breite.Grad += 360;
+                    this.breite.Grad = -90;
                 }
                 this.GradZuWert(ref this.breite);
             }
@@ -287,14 +278,23 @@ namespace MeinePOI
             set
             {
                 this.laenge.Grad = value;
-                // LaengeGrad is clamped to ±90, the same as the decimal laenge.
-                if (this.laenge.Grad > 90)
+                // Follows the same reset-then-wrap order as KorrigiereBLWert, but on whole
+                // degrees.
+                if (this.laenge.Grad > 359)
                 {
-                    this.laenge.Grad = 90;
+                    this.laenge.Grad = 0;
                 }
-                if (this.laenge.Grad < -90)
+                if (this.laenge.Grad < -359)
                 {
-                    this.laenge.Grad = -90;
+                    this.laenge.Grad = 0;
+                }
+                if (this.laenge.Grad > 180)
+                {
+                    this.laenge.Grad -= 360;
+                }
+                if (this.laenge.Grad < -180)
+                {
+                    this.laenge.Grad += 360;
                 }
                 this.GradZuWert(ref this.laenge);
             }

@@ -201,6 +201,7 @@ namespace MeinePOI
             regkey.SetValue(strFensterHoehe, rectNormal.Height);
             regkey.SetValue(strFensterBreite, rectNormal.Width);
             regkey.SetValue(strDateiPfad, MPOIPfad);
+            regkey.SetValue(strDateiName, MPOIDateiname);
             regkey.SetValue(strPOIBeschreibung, POI.Beschreibung);
             regkey.SetValue(strPOIOrt, POI.Ort);
             regkey.SetValue(strPOITelefon, POI.Telefon);
@@ -246,6 +247,7 @@ namespace MeinePOI
                 bAboutUnterdruecken = false;
             }
             bToolTip = Convert.ToBoolean(regkey.GetValue(strToolTip));
+            chkBToolTips.Checked = bToolTip;
             // GetValue returns a boxed int, which unboxes into the int-based enum; without a
             // stored value the window starts Normal.
             WindowState = (FormWindowState)regkey.GetValue(strWinState, (int)FormWindowState.Normal);
@@ -1030,6 +1032,7 @@ namespace MeinePOI
 
         private void chkBToolTips_CheckedChanged(object sender, EventArgs e)
         {
+            bToolTip = chkBToolTips.Checked;
             toolTip1.Active=chkBToolTips.Checked;
             Symbolleiste.ShowItemToolTips=chkBToolTips.Checked;
         }
@@ -1510,6 +1513,11 @@ namespace MeinePOI
             if (!okInterrupt) return;
             if (e.KeyCode == Keys.Return)
             {
+                if (txtBBreiteGrad.Text == "")
+                {
+                    txtBBreiteGrad.Text = "0";
+                }
+                POI.BreiteGrad = Convert.ToInt32(txtBBreiteGrad.Text);
                 ZeigeBreitenWerte();
                 txtBBreiteGrad.SelectionStart = txtBBreiteGrad.Text.Length;
             }
