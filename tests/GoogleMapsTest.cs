@@ -48,5 +48,17 @@ namespace MeinePOI.Tests
                 Assert.Equal(51.179262, POI(f).Breite, 6);
             }
         }
+
+        [Fact]
+        public void URLMitUndOhneBeschreibung()
+        {
+            using (MainForm f = FormHilfe.Zeige())
+            {
+                POI(f).Beschreibung = "Große Öde Über Äcker";
+                Assert.Contains("&q=Grosse+Oede+Ueber+Aecker&sll=51.179262,8.488741&", (string)FormHilfe.Rufe(f, "BildeGoogleMapsURL"));
+                FormHilfe.Feld<System.Windows.Forms.CheckBox>(f, "chkBPOIBeschreibung").Checked = false;
+                Assert.Contains("&q=&sll=51.179262,8.488741&", (string)FormHilfe.Rufe(f, "BildeGoogleMapsURL"));
+            }
+        }
     }
 }

@@ -9,6 +9,26 @@ namespace MeinePOI.Tests
     public class Ov2Test
     {
         [Fact]
+        public void BeispielpunktErgibt72ByteDatensatz()
+        {
+            using (MainForm f = FormHilfe.Zeige())
+            {
+                FormHilfe.Rufe(f, "POINachListView");
+                FormHilfe.Rufe(f, "POIBytesErstellen", 0);
+                byte[] b = FormHilfe.Feld<byte[]>(f, "POIBytes");
+                Assert.Equal(72, b.Length);
+                Assert.Equal(2, b[0]);
+                Assert.Equal(72, BitConverter.ToInt32(b, 1));
+                Assert.Equal(848874, BitConverter.ToInt32(b, 5));
+                Assert.Equal(5117926, BitConverter.ToInt32(b, 9));
+                string text = "";
+                for (int i = 13; i < 71; i++) text += (char)b[i];
+                Assert.Equal("Kahler Asten - Astenturm 1,59955 Winterberg>+4929819287480", text);
+                Assert.Equal(0, b[71]);
+            }
+        }
+
+        [Fact]
         public void GespeicherteZeilenKommenGleichZurueck()
         {
             string[][] zeilen =
