@@ -1,4 +1,3 @@
-using System.Reflection;
 using Xunit;
 
 namespace MeinePOI.Tests
@@ -15,7 +14,7 @@ namespace MeinePOI.Tests
         {
             using (MainForm f = FormHilfe.Zeige())
             {
-                string probe = (string)typeof(MainForm).GetField("GoogleMapsProbetext", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                string probe = FormHilfe.Feld<string>(f, "GoogleMapsProbetext");
                 POI(f).Breite = 0;
                 Assert.True((bool)FormHilfe.Rufe(f, "UebernehmeGoogleMapsDaten", probe));
                 Assert.Equal("Kahler Asten - Astenturm", FormHilfe.Box(f, "txtBBeschreibung").Text);
