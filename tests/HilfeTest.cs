@@ -1,0 +1,29 @@
+using System;
+using System.IO;
+using System.Text;
+using Xunit;
+
+namespace MeinePOI.Tests
+{
+    public class HilfeTest
+    {
+        [Fact]
+        public void HilfedateiLiegtNebenDemProgramm()
+        {
+            using (MainForm f = FormHilfe.Zeige())
+            {
+                // strHilfeDateiPfad ist Application.StartupPath: beim Start von MeinePOI.exe dessen
+                // Ordner, im Test aber der des Testhosts. Der Testordner enthält MeinePOI.exe.
+                f.strHilfeDateiPfad = AppDomain.CurrentDomain.BaseDirectory;
+                string strHilfeDatei = f.strHilfeDateiPfad + "/" + f.strHilfeDateiName;
+                Assert.True(File.Exists(strHilfeDatei), strHilfeDatei);
+                byte[] Kopf = new byte[4];
+                using (FileStream fs = File.OpenRead(strHilfeDatei))
+                {
+                    fs.Read(Kopf, 0, 4);
+                }
+                Assert.Equal("ITSF", Encoding.ASCII.GetString(Kopf));
+            }
+        }
+    }
+}
