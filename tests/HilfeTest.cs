@@ -17,12 +17,7 @@ namespace MeinePOI.Tests
                 f.strHilfeDateiPfad = AppDomain.CurrentDomain.BaseDirectory;
                 string strHilfeDatei = f.strHilfeDateiPfad + "/" + f.strHilfeDateiName;
                 Assert.True(File.Exists(strHilfeDatei), strHilfeDatei);
-                byte[] Kopf = new byte[4];
-                using (FileStream fs = File.OpenRead(strHilfeDatei))
-                {
-                    fs.Read(Kopf, 0, 4);
-                }
-                Assert.Equal("ITSF", Encoding.ASCII.GetString(Kopf));
+                Assert.Equal("ITSF", Encoding.ASCII.GetString(File.ReadAllBytes(strHilfeDatei), 0, 4));
             }
         }
     }
