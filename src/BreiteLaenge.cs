@@ -20,9 +20,9 @@ namespace MeinePOI
 
         public BreiteLaenge(string Beschreibung, string Ort, string Telefon, double Breite, double Laenge) : this()
         {
-            this.beschreibung = Beschreibung;
-            this.ort = Ort;
-            this.telefon = Telefon;
+            this.beschreibung = this.LoescheKommaGroesser(Beschreibung);
+            this.ort = this.LoescheKommaGroesser(Ort);
+            this.telefon = this.LoescheKommaGroesser(Telefon);
             this.breite.Wert = Breite;
             this.laenge.Wert = Laenge;
             // The range check must run before the split, so the parts match the corrected value.
@@ -33,13 +33,14 @@ namespace MeinePOI
 
         /// <summary>
         /// Rebuilds Wert from the three parts, with the sign taken from Grad. For example, Grad
-        /// -12, Minute 30, Sekunde 0 gives -(12 + 0.5) = -12.5.
+        /// -12, Minute 30, Sekunde 0 gives -(12 + 0.5) = -12.5. Grad 0 has no sign, so an old Wert
+        /// between -1 and 0 keeps its own: -0.5 with Minute 15 gives -0.25.
         /// </summary>
         private void GradZuWert(ref Gradmass W)
         {
             double wert = ((double)W.Sekunde) / 3600.0;
             wert += ((double)W.Minute) / 60.0;
-            int num = (W.Grad < 0) ? -1 : 1;
+            int num = (W.Grad < 0 || (W.Grad == 0 && W.Wert < 0.0 && W.Wert > -1.0)) ? -1 : 1;
             wert += W.Grad * num;
             W.Wert = wert * num;
         }

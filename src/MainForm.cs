@@ -596,7 +596,7 @@ namespace MeinePOI
         /// </summary>
         private bool SpeichernUnter()
         {
-            bool ok = true;
+            bool ok = false;
             if (MPOIPfad == "") MPOIPfad = Application.StartupPath;
             string strDateiName = Path.GetFileNameWithoutExtension(MPOIDateiname);
             SaveFileDialog dlgSave = new SaveFileDialog();
@@ -616,9 +616,10 @@ namespace MeinePOI
                 string Erweiterung = Path.GetExtension(MPOIVollPfad);
                 MPOIDateiname = Path.GetFileName(MPOIVollPfad);
                 // Daten schreiben
+                FileStream fileStream = null;
                 try
                 {
-                    FileStream fileStream = new FileStream(dlgSave.FileName, FileMode.Create);
+                    fileStream = new FileStream(dlgSave.FileName, FileMode.Create);
                     // The header bytes are written unchanged before the first record.
                     fileStream.Write(POIDateikopf, 0, POIDateikopf.Length);
                     int Spalten = lViewPOI.Items.Count;
@@ -637,6 +638,7 @@ namespace MeinePOI
                 catch
                 {
                     ok = false;
+                    if (fileStream != null) fileStream.Close();
                 }
                 if (ok)
                 {
@@ -782,10 +784,10 @@ namespace MeinePOI
                                       MessageBoxButtons.YesNoCancel,
                                       MessageBoxIcon.Question,
                                       MessageBoxDefaultButton.Button1);
-                if (dr == DialogResult.Yes)
+                // A cancelled or failed save keeps okMPOIChanged, and the form stays open.
+                if (dr == DialogResult.Yes && !SpeichernUnter())
                 {
-                    SpeichernUnter();
-                    okMPOIChanged = false;
+                    dr = DialogResult.Cancel;
                 }
             }
             return dr;
@@ -843,7 +845,7 @@ namespace MeinePOI
         /// </summary>
         string BildeGoogleMapsURL()
         {
-            GoogleMapsURL = "http://maps.google.de";
+            GoogleMapsURL = GoogleMapsURLStart;
             GoogleMapsURL = GoogleMapsURL + "/maps?f=q";
             GoogleMapsURL = GoogleMapsURL + "&source=s_q";
             GoogleMapsURL = GoogleMapsURL + "&hl=de";

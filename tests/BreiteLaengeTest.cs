@@ -38,5 +38,23 @@ namespace MeinePOI.Tests
             Assert.Equal(-90.25, p.Breite, 6);
             Assert.Equal(new[] { -90, 15, 0 }, new[] { p.BreiteGrad, p.BreiteMinute, p.BreiteSekunde });
         }
+
+        [Fact]
+        public void MinuteBehaeltVorzeichenUnterEinemGrad()
+        {
+            BreiteLaenge p = new BreiteLaenge();
+            p.Breite = -0.5;
+            p.BreiteMinute = 15;
+            Assert.Equal(-0.25, p.Breite, 6);
+        }
+
+        [Fact]
+        public void KonstruktorBereinigtTexte()
+        {
+            BreiteLaenge p = new BreiteLaenge(null, " 59955 Winterberg, Sauerland", "+49>2981", 51.18, 8.49);
+            Assert.Equal("", p.BeschreibungToMaps);
+            Assert.Equal("59955 Winterberg Sauerland", p.Ort);
+            Assert.Equal("+492981", p.Telefon);
+        }
     }
 }

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -42,6 +44,26 @@ namespace MeinePOI.Tests
         public static TextBox Box(MainForm f, string Name)
         {
             return Feld<TextBox>(f, Name);
+        }
+
+        /// <summary>
+        /// Schließt die nächsten modalen Fenster (Meldungen, Dateidialoge) der Reihe nach mit den
+        /// gegebenen Antworten.
+        /// </summary>
+        public static void Antworte(params DialogResult[] Antworten)
+        {
+            Queue<DialogResult> warteschlange = new Queue<DialogResult>(Antworten);
+            Form beantwortet = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x != beantwortet);
+                if (modal == null) return;
+                beantwortet = modal;
+                modal.DialogResult = warteschlange.Dequeue();
+                if (warteschlange.Count == 0) timer.Dispose();
+            };
+            timer.Start();
         }
     }
 }

@@ -64,6 +64,19 @@ namespace MeinePOI.Tests
             }
         }
 
+        [Fact]
+        public void AbgebrochenesSpeichernBeimBeendenHaeltDatenFest()
+        {
+            using (MainForm f = FormHilfe.Zeige())
+            {
+                FormHilfe.Setze(f, "okMPOIChanged", true);
+                // "Daten speichern?" Ja, im Speicherdialog Abbrechen, die Warnung mit OK.
+                FormHilfe.Antworte(DialogResult.Yes, DialogResult.Cancel, DialogResult.OK);
+                Assert.Equal(DialogResult.Cancel, FormHilfe.Rufe(f, "MPOIAenderungSpeichern"));
+                Assert.True(FormHilfe.Feld<bool>(f, "okMPOIChanged"));
+            }
+        }
+
         [Theory]
         [InlineData(new byte[] { 0x64, 0, 0, 0, 0, 0x02 })]       // Länge 0 rückt nicht weiter
         [InlineData(new byte[] { 0x48, 0x61, 0x6c, 0x6c, 0x6f })] // Textdatei "Hallo": Länge über das Ende
