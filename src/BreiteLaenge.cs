@@ -38,11 +38,11 @@ namespace MeinePOI
         /// </summary>
         private void GradZuWert(ref Gradmass W)
         {
-            double wert = ((double)W.Sekunde) / 3600.0;
-            wert += ((double)W.Minute) / 60.0;
-            int num = (W.Grad < 0 || (W.Grad == 0 && W.Wert < 0.0 && W.Wert > -1.0)) ? -1 : 1;
-            wert += W.Grad * num;
-            W.Wert = wert * num;
+            double wert = W.Sekunde / 3600.0;
+            wert += W.Minute / 60.0;
+            int vorzeichen = (W.Grad < 0 || (W.Grad == 0 && W.Wert < 0.0 && W.Wert > -1.0)) ? -1 : 1;
+            wert += W.Grad * vorzeichen;
+            W.Wert = wert * vorzeichen;
         }
 
         /// <summary>
@@ -59,8 +59,7 @@ namespace MeinePOI
             {
                 return S;
             }
-            // An empty array trims the default whitespace characters.
-            S = S.Trim(new char[0]);
+            S = S.Trim();
             S = S.Replace(",", "");
             return S.Replace(">", "");
         }
@@ -103,18 +102,18 @@ namespace MeinePOI
             double wert = W.Wert;
             // Works on the absolute value, because flooring a negative number would round away
             // from zero. Only Grad gets the sign back.
-            int num = (wert < 0.0) ? -1 : 1;
-            wert *= num;
-            long num2 = (long)Math.Floor(wert);
-            W.Grad = (int)(((long)num2) * num);
-            wert -= num2;
+            int vorzeichen = (wert < 0.0) ? -1 : 1;
+            wert *= vorzeichen;
+            long ganzzahl = (long)Math.Floor(wert);
+            W.Grad = (int)(ganzzahl * vorzeichen);
+            wert -= ganzzahl;
             wert *= 60.0;
-            num2 = (long)Math.Floor(wert);
-            W.Minute = (int)num2;
-            wert -= ((long)num2);
+            ganzzahl = (long)Math.Floor(wert);
+            W.Minute = (int)ganzzahl;
+            wert -= ganzzahl;
             wert *= 60.0;
-            num2 = (long)Math.Floor(wert);
-            W.Sekunde = (int)num2;
+            ganzzahl = (long)Math.Floor(wert);
+            W.Sekunde = (int)ganzzahl;
         }
 
         public string Beschreibung
@@ -200,7 +199,7 @@ namespace MeinePOI
                     this.breite.Minute = 0;
                 }
                 // A minute outside 0..59 becomes 0. It is not clamped to 59.
-                if (this.breite.Minute > 0x3b)
+                if (this.breite.Minute > 59)
                 {
                     this.breite.Minute = 0;
                 }
@@ -221,7 +220,7 @@ namespace MeinePOI
                 {
                     this.breite.Sekunde = 0;
                 }
-                if (this.breite.Sekunde > 0x3b)
+                if (this.breite.Sekunde > 59)
                 {
                     this.breite.Sekunde = 0;
                 }
@@ -314,7 +313,7 @@ namespace MeinePOI
                 {
                     this.laenge.Minute = 0;
                 }
-                if (this.laenge.Minute > 0x3b)
+                if (this.laenge.Minute > 59)
                 {
                     this.laenge.Minute = 0;
                 }
@@ -335,7 +334,7 @@ namespace MeinePOI
                 {
                     this.laenge.Sekunde = 0;
                 }
-                if (this.laenge.Sekunde > 0x3b)
+                if (this.laenge.Sekunde > 59)
                 {
                     this.laenge.Sekunde = 0;
                 }
