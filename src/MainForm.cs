@@ -493,7 +493,7 @@ namespace MeinePOI
                     MPOIPfad = Path.GetDirectoryName(dlgOpen.FileName);
                     MPOIDateiname = Path.GetFileName(dlgOpen.FileName);
                     ok = POILesen(POIBytes);
-                    okMPOIChanged = okNeu ? true : false;
+                    okMPOIChanged = okNeu;
                 }
                 catch
                 {
@@ -889,7 +889,7 @@ namespace MeinePOI
             // Daten vom Typ string ?
             if (iData.GetDataPresent(typeof(System.String)))
             {
-                GoogleMapsString = (string)Clipboard.GetText();
+                GoogleMapsString = Clipboard.GetText();
                 if (!TestGoogleMapsString(GoogleMapsString))
                 {
                     GoogleMapsString = GoogleMapsProbetext;
@@ -1419,7 +1419,7 @@ namespace MeinePOI
             txtBBreiteSekunde.Text = string.Format("{0,2}", POI.BreiteSekunde);
             SZBreite.Text = string.Format("Breite: {0,9:F6}", POI.Breite);
             SZMeldung1.Text = string.Format("Breite:  {0,3}°{1,2}'{2,2}\"", POI.BreiteGrad, POI.BreiteMinute, POI.BreiteSekunde);
-            chkBSued.Checked = (POI.Breite < 0) ? true : false;
+            chkBSued.Checked = POI.Breite < 0;
             okInterrupt = true;
         }
 
@@ -1432,7 +1432,7 @@ namespace MeinePOI
             txtBLaengeSekunde.Text = string.Format("{0,2}", POI.LaengeSekunde);
             SZLaenge.Text = string.Format("Länge: {0,9:F6}", POI.Laenge);
             SZMeldung2.Text = string.Format("Länge:  {0,3}°{1,2}'{2,2}\"", POI.LaengeGrad, POI.LaengeMinute, POI.LaengeSekunde);
-            chkBWest.Checked = (POI.Laenge < 0) ? true : false;
+            chkBWest.Checked = POI.Laenge < 0;
             okInterrupt = true;
         }
 
@@ -1869,7 +1869,7 @@ namespace MeinePOI
         private void lViewPOI_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Copy, edit, move and maps work on exactly one row; delete accepts several.
-            bool ok = (lViewPOI.SelectedItems.Count == 1) ? true : false;
+            bool ok = lViewPOI.SelectedItems.Count == 1;
             SLKopieren.Enabled = ok;
             SLBearbeiten.Enabled = ok;
             SLRauf.Enabled = ok;
@@ -1879,7 +1879,7 @@ namespace MeinePOI
             HMBearbeitenNachOben.Enabled = ok;
             HMBearbeitenNachUnten.Enabled = ok;
             HMBearbeitenGoogleMaps.Enabled = ok;
-            ok = (lViewPOI.SelectedItems.Count >= 1) ? true : false;
+            ok = lViewPOI.SelectedItems.Count >= 1;
             SLLoeschen.Enabled = ok;
             HMBearbeitenLoeschen.Enabled = ok;
         }
