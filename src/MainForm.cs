@@ -604,7 +604,7 @@ namespace MeinePOI
             dlgSave.InitialDirectory = MPOIPfad;
             dlgSave.FileName = strDateiName;
             dlgSave.AddExtension = true;
-            dlgSave.DefaultExt = ".ov2";
+            dlgSave.DefaultExt = MPOIErw;
             dlgSave.OverwritePrompt = true;
             dlgSave.Filter = MPOIDatenFilter;
             if (DialogResult.OK == dlgSave.ShowDialog())
@@ -1884,7 +1884,7 @@ namespace MeinePOI
             HMBearbeitenLoeschen.Enabled = ok;
         }
 
-        #endregion - MaoForm - Aktionen ListView - Kontextmenü
+        #endregion - MainForm - Aktionen ListView - Kontextmenü
 
         #endregion - MainForm - Funktionen
 
